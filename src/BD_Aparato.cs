@@ -64,7 +64,9 @@ namespace Control_de_Gas
         private ArrayList Consultar_1_Dimension(string consulta, string nombreParametro, object valor)
         {
             ArrayList lista = new ArrayList();
-            using (SqlConnection conexion = S_ConexionBD.getConexion())
+            SqlConnection conexion = S_ConexionBD.getConexion();
+            try
+            {
             using (SqlCommand command = new SqlCommand(consulta, conexion))
             {
                 command.Parameters.AddWithValue(nombreParametro, (object)valor ?? DBNull.Value);
@@ -77,6 +79,8 @@ namespace Control_de_Gas
                     }
                 }
             }
+            }
+            finally { conexion.Close(); }
             return lista;
         }
     }

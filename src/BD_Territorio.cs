@@ -39,7 +39,7 @@ namespace Control_de_Gas
                 if (filtroValor != null) filtroValor = filtroValor.Replace("'", "''");
                 filtroValor = " and [" + columna.Replace("]", "]]") + "] like '" + filtroValor + "'";
             }
-            return new S_ConsultasGenericas().Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Región], Región, [Código Comuna], Comuna  from dbo.getTerritorio where [Código Region]=[Código Region] " + filtroValor + filtroAdicional);
+            return new S_ConsultasGenericas().Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Región], Región, [Código Comuna], Comuna  from dbo.getTerritorio where [Código Región]=[Código Región] " + filtroValor + filtroAdicional);
         }
 
     }
