@@ -1,0 +1,115 @@
+using System;
+using System.Collections.Generic;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Control_de_Gas;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Control_de_Gas.Tests
+{
+    /// <summary>
+    /// What every test needs: the program's culture, a login through the program's own BD_Conectar,
+    /// and the dialogs answered.
+    /// </summary>
+    public static class Ayuda
+    {
+        public const string Servidor = "127.0.0.1";
+        public const string Administrador = "admin";
+        public const string Clave = "Admin.2026";
+
+        public static void Cultura()
+        {
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("es-CL", false);
+            Thread.CurrentThread.CurrentUICulture = new CultureInfo("es-CL", false);
+        }
+
+        public static void Conectar(string usuario = Administrador, string clave = Clave)
+        {
+            S_ConexionBD.Desconectar();
+            S_NivelAcceso.Nombre_Usuario = null;
+            Obj_Conectar c = new Obj_Conectar();
+            c.Servidor = Servidor;
+            c.Nombre_Usuario = usuario;
+            c.Contrasena = clave;
+            new BD_Conectar().Conectar(c);
+        }
+
+        /// <summary>A number no earlier run of the tests has used, for codes and names.</summary>
+        public static int Unico()
+        {
+            return (int)(DateTime.Now.Ticks / 10000000 % 90000) + 10000 + (siguiente++ % 1000);
+        }
+        static int siguiente = 0;
+    }
+
+    /// <summary>
+    /// Answers every MessageBox (and S_GasExcepcion.Pregunta) shown on this thread while it lives:
+    /// with the queued answers first, then Yes; records each text. Other modal windows go to Otra.
+    /// </summary>
+    public class Dialogos : IDisposable
+    {
+        public readonly List<string> Textos = new List<string>();
+        public readonly Queue<DialogResult> Respuestas = new Queue<DialogResult>();
+        public Func<Form, bool> Otra;
+        readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
+
+        public Dialogos()
+        {
+            timer.Interval = 100;
+            timer.Tick += delegate { Revisar(); };
+            timer.Start();
+        }
+
+        void Revisar()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                FieldInfo texto = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                if (texto != null)
+                {
+                    Textos.Add((string)texto.GetValue(f));
+                    f.DialogResult = Respuestas.Count > 0 ? Respuestas.Dequeue() : DialogResult.Yes;
+                }
+                else if (f.Modal && Otra != null)
+                {
+                    Otra(f);
+                }
+            }
+        }
+
+        public string Todos { get { return string.Join("\n", Textos); } }
+
+        public void Dispose()
+        {
+            timer.Stop();
+            timer.Dispose();
+        }
+    }
+
+    /// <summary>Base of the tests that work logged in as the administrator.</summary>
+    public abstract class Prueba : IDisposable
+    {
+        protected readonly Dialogos Dialogos;
+
+        protected Prueba()
+        {
+            Ayuda.Cultura();
+            Dialogos = new Dialogos();
+            Ayuda.Conectar();
+        }
+
+        public virtual void Dispose()
+        {
+            foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+            {
+                f.Dispose();
+            }
+            Dialogos.Dispose();
+        }
+    }
+}
