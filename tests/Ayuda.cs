@@ -49,13 +49,14 @@ namespace Control_de_Gas.Tests
 
     /// <summary>
     /// Answers every MessageBox (and S_GasExcepcion.Pregunta) shown on this thread while it lives:
-    /// with the queued answers first, then Yes; records each text. Other modal windows go to Otra.
+    /// with the queued answers first, then Yes; records each text. Other modal windows go to Otra, until it returns true.
     /// </summary>
     public class Dialogos : IDisposable
     {
         public readonly List<string> Textos = new List<string>();
         public readonly Queue<DialogResult> Respuestas = new Queue<DialogResult>();
         public Func<Form, bool> Otra;
+        readonly HashSet<Form> vistas = new HashSet<Form>();
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
 
         public Dialogos()
@@ -75,9 +76,11 @@ namespace Control_de_Gas.Tests
                     Textos.Add((string)texto.GetValue(f));
                     f.DialogResult = Respuestas.Count > 0 ? Respuestas.Dequeue() : DialogResult.Yes;
                 }
-                else if (f.Modal && Otra != null)
+                else if (f.Modal && Otra != null && vistas.Add(f))
                 {
-                    Otra(f);
+                    // Later, from the window's own loop, so that its messages are answered too.
+                    Form otra = f;
+                    f.BeginInvoke(new Action(() => { if (!Otra(otra)) vistas.Remove(otra); }));
                 }
             }
         }
