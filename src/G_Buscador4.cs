@@ -226,11 +226,6 @@ namespace Control_de_Gas
                 //form.            
                 this.Cursor = Cursors.WaitCursor;
 
-                this.textBox_buscarRapido.Text = this.textBox_buscarRapido.Text.Replace("'", "''");
-                this.textBox_buscar1.Text = this.textBox_buscar1.Text.Replace("'", "''");
-                this.textBox_buscar2.Text = this.textBox_buscar2.Text.Replace("'", "''");
-                this.textBox_buscar3.Text = this.textBox_buscar3.Text.Replace("'", "''");
-
                 if (tipo == S_BusquedaEnum.Tipo.Establecimiento)
                 {
                     if (busquedaRapida)
@@ -475,19 +470,19 @@ namespace Control_de_Gas
                 {
                     G_Establecimiento my = (G_Establecimiento)obj; //Busqueda Consumo Establecimiento.
                     my.setCodEstablecimiento(gridView.SelectedCells[0].OwningRow.Cells["Código Establecimiento"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
                 else if (clase.Equals("G_RedGas"))
                 {
                     G_RedGas my = (G_RedGas)obj;
                     my.setTablaConsumo(gridView.SelectedCells[0].OwningRow.Cells["Descripción"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
                 else if (clase.Equals("G_CambiarSupervisor"))
                 {
                     G_CambiarSupervisor my = (G_CambiarSupervisor)obj;
                     my.setCodRed(gridView.SelectedCells[0].OwningRow.Cells["Código Red de Gas"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
                 else if (clase.Equals("GP_OrdenCompra"))
                 {
@@ -503,43 +498,43 @@ namespace Control_de_Gas
                 {
                     G_Supervisor my = (G_Supervisor)obj;
                     my.setCodSupervisor(gridView.SelectedCells[0].OwningRow.Cells["Código Supervisor"].Value.ToString(), gridView.SelectedCells[0].OwningRow.Cells["Nombre Supervisor"].Value.ToString(), gridView.SelectedCells[0].OwningRow.Cells["Región"].Value.ToString(), gridView.SelectedCells[0].OwningRow.Cells["Vigente"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
                 else if (clase.Equals("G_RacionesEliminar"))
                 {
                     G_RacionesEliminar my = (G_RacionesEliminar)obj;
                     my.setCodEstablecimiento(gridView.SelectedCells[0].OwningRow.Cells["Región"].Value.ToString(), gridView.SelectedCells[0].OwningRow.Cells["Código Establecimiento"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
                 else if (clase.Equals("G_CambiarCalendario"))
                 {
                     G_CambiarCalendario my = (G_CambiarCalendario)obj;
                     my.setCodRed(gridView.SelectedCells[0].OwningRow.Cells["Código Red de Gas"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
                 else if (clase.Equals("G_DetalleOrden"))
                 {
                     G_DetalleOrden my = (G_DetalleOrden)obj;
                     my.setCodOrden(gridView.SelectedCells[0].OwningRow.Cells["Código de Orden"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
                 else if (clase.Equals("G_DetalleRedGas"))
                 {
                     G_DetalleRedGas my = (G_DetalleRedGas)obj;
                     my.setCodRed(gridView.SelectedCells[0].OwningRow.Cells["Código Red de Gas"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
                 else if (clase.Equals("G_DetalleEstablecimiento"))
                 {
                     G_DetalleEstablecimiento my = (G_DetalleEstablecimiento)obj;
                     my.setCodEstablecimiento(gridView.SelectedCells[0].OwningRow.Cells["Código Establecimiento"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
                 else if (clase.Equals("G_DesbloquearOrdenes"))
                 {
                     G_DesbloquearOrdenes my = (G_DesbloquearOrdenes)obj;
                     my.setCodOrden(gridView.SelectedCells[0].OwningRow.Cells["Código de Orden"].Value.ToString());
-                    this.Dispose();
+                    this.Close();
                 }
             }
             catch { }

@@ -31,7 +31,8 @@ namespace Control_de_Gas
                 new S_GasExcepcion("I", "Contraseña cambiada con éxito.\nConéctese nuevamente con la nueva contraseña");
                 // The cached connection still holds the old password: the next connect builds a new one.
                 S_ConexionBD.Desconectar();
-                this.Dispose();
+                // Close, not Dispose: under Mono a disposed modal window leaves the others disabled.
+                this.Close();
             }
             catch { }
         }
@@ -39,7 +40,7 @@ namespace Control_de_Gas
         private void button_cerrar_Click(object sender, EventArgs e)
         {
             S_ConexionBD.Desconectar();
-            this.Dispose();
+            this.Close();
         }
 
         private Label label_mensaje;

@@ -64,6 +64,7 @@ namespace Control_de_Gas
 			checkBox_habilitarFechas_CheckedChanged( new object() , new EventArgs() );
 			checkBox_habilitarFechas.Enabled = false;
 			setOpcionesConsulta();
+			comboBox_consulta_Leave( new object() , new EventArgs() );
 		}
 		
 		/// <summary>
@@ -133,7 +134,7 @@ namespace Control_de_Gas
 				comboBox_buscar3.DataSource = lista.Clone() ;
 				comboBox_buscar1.Text = "Nombre Establecimiento";
 			}else if(comboBox_consulta.Text.Equals("Buscar Servicios Historicos")){
-				lista = (ArrayList)new BD_Util().getNombreColumnas("getRaciones");
+				lista = (ArrayList)new BD_Util().getNombreColumnas("getHistorialRaciones");
 				comboBox_buscar1.DataSource = lista.Clone() ;
 				comboBox_buscar2.DataSource = lista.Clone() ;
 				comboBox_buscar3.DataSource = lista.Clone() ;

@@ -59,8 +59,13 @@ namespace Control_de_Gas.Tests
         readonly HashSet<Form> vistas = new HashSet<Form>();
         readonly System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
 
+        readonly List<Exception> errores = new List<Exception>();
+
         public Dialogos()
         {
+            // An exception inside a window's message loop would otherwise open WinForms' own
+            // error dialog and wait there; it is kept and fails the test at Dispose.
+            Application.ThreadException += Guardar;
             timer.Interval = 100;
             timer.Tick += delegate { Revisar(); };
             timer.Start();
@@ -87,10 +92,20 @@ namespace Control_de_Gas.Tests
 
         public string Todos { get { return string.Join("\n", Textos); } }
 
+        void Guardar(object sender, ThreadExceptionEventArgs e)
+        {
+            errores.Add(e.Exception);
+        }
+
         public void Dispose()
         {
             timer.Stop();
             timer.Dispose();
+            Application.ThreadException -= Guardar;
+            if (errores.Count > 0)
+            {
+                throw new AggregateException("Excepción en una ventana", errores);
+            }
         }
     }
 
