@@ -17,16 +17,14 @@ namespace Util
                     return;
                 }
                 grid.AutoSizeColumnsMode = DataGridViewAutoSizeColumnsMode.None;
+                grid.AutoResizeColumns(DataGridViewAutoSizeColumnsMode.AllCells);
                 int ancho = 0;
                 foreach (DataGridViewColumn columna in grid.Columns)
                 {
-                    if (!columna.Visible)
+                    if (columna.Visible)
                     {
-                        continue;
+                        ancho += columna.Width;
                     }
-                    columna.AutoSizeMode = DataGridViewAutoSizeColumnMode.NotSet;
-                    columna.Width = columna.GetPreferredWidth(DataGridViewAutoSizeColumnMode.AllCells, true);
-                    ancho += columna.Width;
                 }
                 int libre = grid.ClientSize.Width - grid.RowHeadersWidth - ancho;
                 if (rellenar && libre > 0)
