@@ -444,5 +444,49 @@ namespace Control_de_Gas.Tests
             Assert.Single(nuevos);
             Assert.StartsWith("%!PS", File.ReadAllText(nuevos[0]));
         }
+
+        // ---- G_Principal: a supervisor prints the automatic orders of its networks ----
+
+        [Fact]
+        public void ImprimirOrdenesAutomaticas_ElSupervisorImprimeLasDeSusRedes()
+        {
+            Datos d = Base();
+            int red = Libre("red_de_gas", "cod_red");
+            NuevaRed(d, red);
+            const string orden = "insert into orden_compra (cod_red, cod_cilindro, cantidad, mes, anio, fecha_desde, fecha_hasta, duracion, tipo_orden) values (@p0, @p1, 45, @p2, @p3, @p4, @p5, 9, 'AUTOMATICA')";
+            DateTime hoy = DateTime.Today;
+            Sql(orden, red, d.Cil, hoy.Month, hoy.Year, hoy, hoy.AddDays(9));
+            Sql(orden, red, d.Cil, hoy.Month, hoy.Year, hoy.AddDays(9), hoy.AddDays(18));
+            Obj_Usuario u = new Obj_Usuario();
+            u.Nombre_usuario = "imprime" + d.U;
+            u.Contrasena = "Imprime.123";
+            Obj_Supervisor s = new Obj_Supervisor();
+            s.Nombre = d.SupNombre;
+            new BD_Usuario().setUsuario(u, s, "Insertar");
+            // Actualizar sets the password again without expiring it, so no G_CambiaPassword.
+            new BD_Usuario().setUsuario(u, s, "Actualizar");
+            Ayuda.Conectar(u.Nombre_usuario, "Imprime.123");
+            string carpeta = Environment.GetEnvironmentVariable("IMPRESORA_DIR")
+                ?? Path.GetFullPath(Path.Combine(Path.GetDirectoryName(typeof(OrdenesRedTests).Assembly.Location), "../../../../.run/impresiones"));
+            Directory.CreateDirectory(carpeta);
+            string[] antes = Directory.GetFiles(carpeta, "*.ps");
+            ResponderDialogos(null);
+
+            G_Principal p = Abrir(new G_Principal());
+            ToolStripMenuItem imprimir = (ToolStripMenuItem)typeof(G_Principal).GetField("imprimirToolStripMenuItem1", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(p);
+            Assert.True(imprimir.Available);
+            imprimir.PerformClick();
+
+            Assert.StartsWith("Antes de Continuar verifique", Dialogos.Textos[0]);
+            Assert.Equal(2, Contar("select count(*) from orden_compra where cod_red = @p0 and impresa = 1", red));
+            string[] nuevos = new string[0];
+            for (int i = 0; i < 60 && nuevos.Length == 0; i++)
+            {
+                Thread.Sleep(500);
+                nuevos = Directory.GetFiles(carpeta, "*.ps").Except(antes).ToArray();
+            }
+            Assert.Single(nuevos);
+            Assert.Equal(2, File.ReadAllLines(nuevos[0]).Count(l => l.StartsWith("%%Page:")));
+        }
     }
 }
