@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Data.SqlClient;
 using System.Globalization;
 using System.Linq;
 using System.Reflection;
@@ -119,6 +120,46 @@ namespace Control_de_Gas.Tests
             Ayuda.Cultura();
             Dialogos = new Dialogos();
             Ayuda.Conectar();
+        }
+
+        /// <summary>Runs a parameterised statement (@p0, @p1…) on the program's connection; the first value.</summary>
+        protected static object Sql(string sql, params object[] valores)
+        {
+            SqlConnection con = S_ConexionBD.getConexion();
+            con.Open();
+            try
+            {
+                SqlCommand cmd = new SqlCommand(sql, con);
+                for (int i = 0; i < valores.Length; i++)
+                {
+                    cmd.Parameters.AddWithValue("@p" + i, valores[i] ?? DBNull.Value);
+                }
+                return cmd.ExecuteScalar();
+            }
+            finally { con.Close(); }
+        }
+
+        protected static T Abrir<T>(T f) where T : Form
+        {
+            f.Show();
+            Application.DoEvents();
+            return f;
+        }
+
+        protected static T C<T>(Form f, string nombre) where T : Control
+        {
+            return (T)f.Controls.Find(nombre, true).Single();
+        }
+
+        protected static void Escribir(Form f, string nombre, string texto)
+        {
+            C<Control>(f, nombre).Text = texto;
+        }
+
+        protected static void Clic(Form f, string boton)
+        {
+            C<Button>(f, boton).PerformClick();
+            Application.DoEvents();
         }
 
         public virtual void Dispose()

@@ -25,22 +25,6 @@ namespace Control_de_Gas.Tests
             public string Sup, Red, Est, Cal, Cal2, Tabla, Prov;
         }
 
-        static object Sql(string sql, params object[] valores)
-        {
-            SqlConnection con = S_ConexionBD.getConexion();
-            con.Open();
-            try
-            {
-                SqlCommand cmd = new SqlCommand(sql, con);
-                for (int i = 0; i < valores.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@p" + i, valores[i] ?? DBNull.Value);
-                }
-                return cmd.ExecuteScalar();
-            }
-            finally { con.Close(); }
-        }
-
         static int Siguiente(string tabla, string columna)
         {
             return Convert.ToInt32(Sql("select coalesce(max(" + columna + "),0)+1 from " + tabla));

@@ -15,29 +15,6 @@ namespace Control_de_Gas.Tests
     /// </summary>
     public class ConfiguracionTests : Prueba
     {
-        static Form Abrir(Form f)
-        {
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static T C<T>(Form f, string nombre) where T : Control
-        {
-            return (T)f.Controls.Find(nombre, true).Single();
-        }
-
-        static void Escribir(Form f, string nombre, string texto)
-        {
-            C<Control>(f, nombre).Text = texto;
-        }
-
-        static void Clic(Form f, string boton)
-        {
-            C<Button>(f, boton).PerformClick();
-            Application.DoEvents();
-        }
-
         /// <summary>Selects the grid's first row and clicks the grid, as a user picking a record.</summary>
         static void ElegirFila(Form f, string grilla)
         {

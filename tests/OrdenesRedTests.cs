@@ -30,22 +30,6 @@ namespace Control_de_Gas.Tests
             public string SupNombre, CalNombre, Cilindro;
         }
 
-        static object Sql(string sql, params object[] valores)
-        {
-            SqlConnection con = S_ConexionBD.getConexion();
-            con.Open();
-            try
-            {
-                SqlCommand cmd = new SqlCommand(sql, con);
-                for (int i = 0; i < valores.Length; i++)
-                {
-                    cmd.Parameters.AddWithValue("@p" + i, valores[i] ?? DBNull.Value);
-                }
-                return cmd.ExecuteScalar();
-            }
-            finally { con.Close(); }
-        }
-
         /// <summary>A free code below 32000: the imports send several codes as smallint.</summary>
         static int Libre(string tabla, string columna)
         {
@@ -95,24 +79,6 @@ namespace Control_de_Gas.Tests
         static int Contar(string sql, params object[] valores)
         {
             return Convert.ToInt32(Sql(sql, valores));
-        }
-
-        static T Abrir<T>(T f) where T : Form
-        {
-            f.Show();
-            Application.DoEvents();
-            return f;
-        }
-
-        static T C<T>(Form f, string nombre) where T : Control
-        {
-            return (T)f.Controls.Find(nombre, true).Single();
-        }
-
-        static void Clic(Form f, string boton)
-        {
-            C<Button>(f, boton).PerformClick();
-            Application.DoEvents();
         }
 
         static void Elegir(Form f, string combo, object valor)

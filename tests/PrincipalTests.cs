@@ -28,17 +28,6 @@ namespace Control_de_Gas.Tests
             return Campo<ToolStripMenuItem>(p, nombre + "ToolStripMenuItem");
         }
 
-        static void Escribir(Form f, string nombre, string texto)
-        {
-            f.Controls.Find(nombre, true).Single().Text = texto;
-        }
-
-        static void Clic(Form f, string boton)
-        {
-            ((Button)f.Controls.Find(boton, true).Single()).PerformClick();
-            Application.DoEvents();
-        }
-
         static G_Principal Principal()
         {
             G_Principal p = new G_Principal();
