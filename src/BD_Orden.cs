@@ -44,7 +44,7 @@ namespace Control_de_Gas
             }
             else
             {
-                almacen = " select isnull((select fecha_hasta from orden_compra where cod_orden=(select max(cod_orden) from orden_compra where cod_red=" + cod_red + " and (tipo_orden='AUTOMATICA' OR tipo_orden='MANUAL') and anular=0) and anular=0),convert(varchar,getdate(),105));";
+                almacen = " select isnull((select convert(varchar,fecha_hasta,105) from orden_compra where cod_orden=(select max(cod_orden) from orden_compra where cod_red=" + cod_red + " and (tipo_orden='AUTOMATICA' OR tipo_orden='MANUAL') and anular=0) and anular=0),convert(varchar,getdate(),105));";
             }
             fecha = new S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(), almacen).ToArray().GetValue(0).ToString();
             return fecha;

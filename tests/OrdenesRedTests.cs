@@ -372,6 +372,20 @@ namespace Control_de_Gas.Tests
 
         // ---- G_OrdenCompra (manual order) ----
 
+        /// <summary>G_OrdenCompra with network red found and chosen; Aparato stays "Ninguno".</summary>
+        static Form OrdenManual(int red)
+        {
+            Form f = Abrir(new G_OrdenCompra());
+            C<TextBox>(f, "textBox_busqueda").Text = "RED ORDENES " + red;
+            Clic(f, "button_filtro");
+            DataGridView g = C<DataGridView>(f, "dataGridView_redGas");
+            g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            Assert.Equal("Ninguno", C<ComboBox>(f, "comboBox_aparato").Text);
+            return f;
+        }
+
         [Fact]
         public void OrdenCompra_GuardaEImprimeUnaOrdenManual()
         {
@@ -384,14 +398,7 @@ namespace Control_de_Gas.Tests
             string[] antes = Directory.GetFiles(carpeta, "*.ps");
             ResponderDialogos(null);
 
-            Form f = Abrir(new G_OrdenCompra());
-            C<TextBox>(f, "textBox_busqueda").Text = "RED ORDENES " + red;
-            Clic(f, "button_filtro");
-            DataGridView g = C<DataGridView>(f, "dataGridView_redGas");
-            g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-            Assert.Equal("Ninguno", C<ComboBox>(f, "comboBox_aparato").Text);
+            Form f = OrdenManual(red);
             Assert.Equal(d.Cilindro, C<ComboBox>(f, "comboBox_cilindro").Text);
             // 45 kg / (100 lunches x 0,05 kg) = 9 days
             Assert.Equal(9m, decimal.Parse(C<TextBox>(f, "textBox_duracion").Text));
@@ -409,6 +416,25 @@ namespace Control_de_Gas.Tests
             }
             Assert.Single(nuevos);
             Assert.StartsWith("%!PS", File.ReadAllText(nuevos[0]));
+        }
+
+        [Fact]
+        public void OrdenCompra_OpcionesAvanzadasSinAparato_ParteAlTerminarLaUltimaOrden()
+        {
+            Datos d = Base();
+            int red = Libre("red_de_gas", "cod_red");
+            NuevaRed(d, red);
+            DateTime fin = DateTime.Today.AddDays(20);
+            Sql("insert into orden_compra (cod_red, cod_cilindro, cantidad, mes, anio, fecha_desde, fecha_hasta, duracion, tipo_orden) values (@p0, @p1, 45, @p2, @p3, @p4, @p5, 9, 'AUTOMATICA')",
+                red, d.Cil, fin.Month, fin.Year, fin.AddDays(-9), fin);
+
+            Form f = OrdenManual(red);
+            double duracion = double.Parse(C<TextBox>(f, "textBox_duracion").Text);
+            LinkLabel l = C<LinkLabel>(f, "linkLabel_opcionesAvanzadas");
+            typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
+            Application.DoEvents();
+            Assert.Equal(fin, C<DateTimePicker>(f, "dateTimePicker_desde").Value.Date);
+            Assert.Equal(fin.AddDays(duracion), C<DateTimePicker>(f, "dateTimePicker_hasta").Value.Date);
         }
 
         // ---- G_Principal: a supervisor prints the automatic orders of its networks ----
