@@ -162,6 +162,16 @@ namespace Control_de_Gas.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Selects the grid's first row and clicks the grid, as a user picking a record.</summary>
+        protected static void ElegirFila(Form f, string grilla)
+        {
+            DataGridView g = C<DataGridView>(f, grilla);
+            g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
+            g.Rows[0].Selected = true;
+            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
         public virtual void Dispose()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().ToList())

@@ -95,13 +95,6 @@ namespace Control_de_Gas.Tests
             Application.DoEvents();
         }
 
-        static T Abrir<T>(T ventana) where T : Form
-        {
-            ventana.Show();
-            Application.DoEvents();
-            return ventana;
-        }
-
         static DataTable Filas(G_Buscador4 b, bool rapida)
         {
             return (DataTable)C<DataGridView>(b, rapida ? "dataGridView_resultadosRapidos" : "dataGridView_resultadosAvanzados").DataSource;

@@ -15,15 +15,6 @@ namespace Control_de_Gas.Tests
     /// </summary>
     public class ConfiguracionTests : Prueba
     {
-        /// <summary>Selects the grid's first row and clicks the grid, as a user picking a record.</summary>
-        static void ElegirFila(Form f, string grilla)
-        {
-            DataGridView g = C<DataGridView>(f, grilla);
-            g.CurrentCell = g.Rows[0].Cells[0];
-            g.Rows[0].Selected = true;
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { EventArgs.Empty });
-        }
-
         static DataRow[] Filas(DataTable dt, string columna, object valor)
         {
             return dt.Rows.Cast<DataRow>().Where(r => r[columna].ToString() == valor.ToString()).ToArray();

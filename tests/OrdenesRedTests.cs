@@ -378,10 +378,7 @@ namespace Control_de_Gas.Tests
             Form f = Abrir(new G_OrdenCompra());
             C<TextBox>(f, "textBox_busqueda").Text = "RED ORDENES " + red;
             Clic(f, "button_filtro");
-            DataGridView g = C<DataGridView>(f, "dataGridView_redGas");
-            g.CurrentCell = g.Rows[0].Cells.Cast<DataGridViewCell>().First(c => c.Visible);
-            typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(g, new object[] { EventArgs.Empty });
-            Application.DoEvents();
+            ElegirFila(f, "dataGridView_redGas");
             Assert.Equal("Ninguno", C<ComboBox>(f, "comboBox_aparato").Text);
             return f;
         }
