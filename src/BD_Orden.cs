@@ -97,7 +97,7 @@ namespace Control_de_Gas
             {
                 duracion -= int.Parse(new S_ConsultasGenericas().Consultas_1_Dimension(S_ConexionBD.getConexion(), "select count(f.fecha) from fechas_inhabiles f,calendario_programa c where f.cod_calendario=c.cod_calendario and c.cod_calendario=(select cod_calendario from red_de_gas where cod_red=" + cod_red + ") and f.fecha between '" + desde + "' and '" + hasta + " 23:59:59'").ToArray().GetValue(0).ToString());
             }
-            catch { }
+            catch { throw new S_GasExcepcion("E", "No se pueden descontar las fechas inhábiles del período"); }
             return duracion.ToString();
         }
 

@@ -195,6 +195,7 @@ namespace Control_de_Gas
         internal void setConfiguracionRG(Obj_Red_Gas rg, System.Data.DataTable cilindros, System.Data.DataTable aparatos)
         {
             SqlConnection con = null;
+            SqlTransaction transaccion = null;
             try
             {
                 SqlCommand stproc = new SqlCommand();
@@ -219,13 +220,19 @@ namespace Control_de_Gas
                 }
                 con = S_ConexionBD.getConexion();
                 con.Open();
+                // Los borrados y los agregados se guardan juntos: si uno falla, la configuración anterior queda.
+                transaccion = con.BeginTransaction();
                 stproc.CommandText = sql;
                 stproc.Connection = con;
+                stproc.Transaction = transaccion;
                 stproc.ExecuteNonQuery();
+                transaccion.Commit();
             }
             catch(Exception e)
             {
                 Console.WriteLine(e.Message);
+                if (transaccion != null)
+                    transaccion.Rollback();
                 throw new S_Excepcion("E", "No se puede guardar la configuración de cilindros y aparatos para esta red de gas.");
             }
             finally
@@ -446,7 +453,7 @@ namespace Control_de_Gas
             }
             if (S_NivelAcceso.Supervisor())
             {
-                filtroAdicional += " and Supervisor='" + new BD_Supervisor().getNombreSupervisor(S_NivelAcceso.Nombre_Usuario) + "'";
+                filtroAdicional += " and Supervisor='" + new BD_Supervisor().getNombreSupervisor(S_NivelAcceso.Nombre_Usuario).Replace("'", "''") + "'";
             }
             S_ConsultasGenericas c = new S_ConsultasGenericas();
             DataTable dt = c.Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Código Red de Gas], [Nombre Red de Gas], [Dirección Red de Gas], [Comuna Red de Gas], [Región Red de Gas], Supervisor, [Tabla de Consumo], " +
@@ -485,7 +492,7 @@ namespace Control_de_Gas
             
             if(S_NivelAcceso.Supervisor())
             {
-                filtroAdicional += " and Supervisor='"+new BD_Supervisor().getNombreSupervisor(S_NivelAcceso.Nombre_Usuario)+"'";
+                filtroAdicional += " and Supervisor='"+new BD_Supervisor().getNombreSupervisor(S_NivelAcceso.Nombre_Usuario).Replace("'", "''")+"'";
             }
 
             S_ConsultasGenericas c = new S_ConsultasGenericas();
@@ -524,7 +531,7 @@ namespace Control_de_Gas
             }
             if (S_NivelAcceso.Supervisor())
             {
-                filtroAdicional += " and Supervisor='" + new BD_Supervisor().getNombreSupervisor(S_NivelAcceso.Nombre_Usuario) + "'";
+                filtroAdicional += " and Supervisor='" + new BD_Supervisor().getNombreSupervisor(S_NivelAcceso.Nombre_Usuario).Replace("'", "''") + "'";
             }
             S_ConsultasGenericas c = new S_ConsultasGenericas();
             DataTable dt = c.Consultas_2_Dimensiones_DT(S_ConexionBD.getConexion(), " select [Baño María o Aparato], [Cantidad de Aparatos], [Código Red de Gas], [Nombre Red de Gas], [Dirección Red de Gas], Supervisor "+

@@ -310,7 +310,8 @@ namespace Control_de_Gas
                 else
                     this.groupBox3.Text = (this.dataGridView_resultadosAvanzados.RowCount - 1) + " Resultados (Doble Click para Detalles)";
             }
-            catch { }
+            catch (S_GasExcepcion) { }
+            catch { new S_GasExcepcion("E", "No se puede realizar la búsqueda"); }
             finally
             { 
                 this.Cursor = Cursors.Default;
@@ -332,68 +333,68 @@ namespace Control_de_Gas
             //de la Búsqueda Avanzada.
             string query = "";
             string operador = "";
-            this.textBox_buscar1.Text = this.textBox_buscar1.Text.Replace("'", "''").Trim();
-            this.textBox_buscar2.Text = this.textBox_buscar2.Text.Replace("'", "''").Trim();
-            this.textBox_buscar3.Text = this.textBox_buscar3.Text.Replace("'", "''").Trim();
+            string buscar1 = this.textBox_buscar1.Text.Replace("'", "''").Trim();
+            string buscar2 = this.textBox_buscar2.Text.Replace("'", "''").Trim();
+            string buscar3 = this.textBox_buscar3.Text.Replace("'", "''").Trim();
 
 
-            if (!this.textBox_buscar1.Text.Equals(""))
+            if (!buscar1.Equals(""))
             {
                 if (this.comboBox_operador1.Text.Equals("Contiene"))
-                    operador = " like '%" + this.textBox_buscar1.Text + "%' ";
+                    operador = " like '%" + buscar1 + "%' ";
                 else if (this.comboBox_operador1.Text.Equals("Igual a"))
-                    operador = " = '" + this.textBox_buscar1.Text + "' ";
+                    operador = " = '" + buscar1 + "' ";
                 else if (this.comboBox_operador1.Text.Equals("Mayor que"))
-                    operador = " > '" + this.textBox_buscar1.Text.Replace(",", ".") + "'";
+                    operador = " > '" + buscar1.Replace(",", ".") + "'";
                 else if (this.comboBox_operador1.Text.Equals("Mayor o igual que"))
-                    operador = " >= '" + this.textBox_buscar1.Text.Replace(",", ".") + "'";
+                    operador = " >= '" + buscar1.Replace(",", ".") + "'";
                 else if (this.comboBox_operador1.Text.Equals("Menor que"))
-                    operador = " < '" + this.textBox_buscar1.Text.Replace(",", ".") + "'";
+                    operador = " < '" + buscar1.Replace(",", ".") + "'";
                 else if (this.comboBox_operador1.Text.Equals("Menor o igual que"))
-                    operador = " <= '" + this.textBox_buscar1.Text.Replace(",", ".") + "'";
+                    operador = " <= '" + buscar1.Replace(",", ".") + "'";
                 else if (this.comboBox_operador1.Text.Equals("Distinto de"))
-                    operador = " <> '" + this.textBox_buscar1.Text.Replace(",", ".") + "'";
+                    operador = " <> '" + buscar1.Replace(",", ".") + "'";
                 query = query + " and [" + this.comboBox_buscar1.Text + "]" + operador;
             }
-            if (!this.textBox_buscar2.Text.Equals(""))
+            if (!buscar2.Equals(""))
             {
                 if (this.comboBox_operador2.Text.Equals("Contiene"))
-                    operador = " like '%" + this.textBox_buscar2.Text + "%' ";
+                    operador = " like '%" + buscar2 + "%' ";
                 else if (this.comboBox_operador2.Text.Equals("Igual a"))
-                    operador = " = '" + this.textBox_buscar2.Text + "' ";
+                    operador = " = '" + buscar2 + "' ";
                 else if (this.comboBox_operador2.Text.Equals("Mayor que"))
-                    operador = " > '" + this.textBox_buscar2.Text.Replace(",", ".") + "'";
+                    operador = " > '" + buscar2.Replace(",", ".") + "'";
                 else if (this.comboBox_operador2.Text.Equals("Mayor o igual que"))
-                    operador = " >= '" + this.textBox_buscar2.Text.Replace(",", ".") + "'";
+                    operador = " >= '" + buscar2.Replace(",", ".") + "'";
                 else if (this.comboBox_operador2.Text.Equals("Menor que"))
-                    operador = " < '" + this.textBox_buscar2.Text.Replace(",", ".") + "'";
+                    operador = " < '" + buscar2.Replace(",", ".") + "'";
                 else if (this.comboBox_operador2.Text.Equals("Menor o igual que"))
-                    operador = " <= '" + this.textBox_buscar2.Text.Replace(",", ".") + "'";
+                    operador = " <= '" + buscar2.Replace(",", ".") + "'";
                 else if (this.comboBox_operador2.Text.Equals("Distinto de"))
-                    operador = " <> '" + this.textBox_buscar2.Text.Replace(",", ".") + "'";
+                    operador = " <> '" + buscar2.Replace(",", ".") + "'";
                 query = query + " and [" + this.comboBox_buscar2.Text + "]" + operador;
             }
-            if (!this.textBox_buscar3.Text.Equals(""))
+            if (!buscar3.Equals(""))
             {
                 if (this.comboBox_operador3.Text.Equals("Contiene"))
-                    operador = " like '%" + this.textBox_buscar3.Text + "%' ";
+                    operador = " like '%" + buscar3 + "%' ";
                 else if (this.comboBox_operador3.Text.Equals("Igual a"))
-                    operador = " = '" + this.textBox_buscar3.Text + "' ";
+                    operador = " = '" + buscar3 + "' ";
                 else if (this.comboBox_operador3.Text.Equals("Mayor que"))
-                    operador = " > '" + this.textBox_buscar3.Text.Replace(",", ".") + "'";
+                    operador = " > '" + buscar3.Replace(",", ".") + "'";
                 else if (this.comboBox_operador3.Text.Equals("Mayor o igual que"))
-                    operador = " >= '" + this.textBox_buscar3.Text.Replace(",", ".") + "'";
+                    operador = " >= '" + buscar3.Replace(",", ".") + "'";
                 else if (this.comboBox_operador3.Text.Equals("Menor que"))
-                    operador = " < '" + this.textBox_buscar3.Text.Replace(",", ".") + "'";
+                    operador = " < '" + buscar3.Replace(",", ".") + "'";
                 else if (this.comboBox_operador3.Text.Equals("Menor o igual que"))
-                    operador = " <= '" + this.textBox_buscar3.Text.Replace(",", ".") + "'";
+                    operador = " <= '" + buscar3.Replace(",", ".") + "'";
                 else if (this.comboBox_operador3.Text.Equals("Distinto de"))
-                    operador = " <> '" + this.textBox_buscar3.Text.Replace(",", ".") + "'";
+                    operador = " <> '" + buscar3.Replace(",", ".") + "'";
                 query = query + " and [" + this.comboBox_buscar3.Text + "]" + operador;
             }
 
             if (this.checkBox_habilitarFechas.Checked)
-                query = query + " and convert(datetime, [" + this.comboBox_fechas.Text + "],105) between '" + this.dateTimePicker_desde.Value.ToShortDateString() + "' and '" + this.dateTimePicker_hasta.Value.ToShortDateString() + " 23:59:59'";
+                query = query + " and convert(datetime, [" + this.comboBox_fechas.Text + "],105) between '" + this.dateTimePicker_desde.Value.ToString("dd-MM-yyyy") + "' and '" + this.dateTimePicker_hasta.Value.ToString("dd-MM-yyyy") + " 23:59:59'";
 
             return query;
         }

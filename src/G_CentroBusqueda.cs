@@ -235,7 +235,8 @@ namespace Control_de_Gas
 				groupBox3.Text = dataGridView_buscar.RowCount.ToString() + " Resultados (Doble Click para Detalles)";
 				// Función de autoajuste del tamaño de columna de la GridView
 				new S_Convertir().FillAllCells( this.dataGridView_buscar , false );
-			}catch{}
+			}catch(S_GasExcepcion){}
+			catch{ new S_GasExcepcion("E" , "No se puede realizar la búsqueda" ); }
 			finally{this.Cursor = Cursors.Default;}
 		}
 		
@@ -285,6 +286,8 @@ namespace Control_de_Gas
 		{
 			try{
 				string separador = Microsoft.VisualBasic.Interaction.InputBox("Ingrese el separador del CSV", "Separador de CSV", ";", this.Location.X, this.Location.Y);
+				// InputBox da "" al cancelar: no se exporta.
+				if( separador.Equals("") ) return;
 				string delimitador = Microsoft.VisualBasic.Interaction.InputBox("Ingrese el delimitador de texto del CSV", "Delimitador de CSV", "\"", this.Location.X, this.Location.Y);
 	
 				new Thread( ()=>{
@@ -307,40 +310,40 @@ namespace Control_de_Gas
 		{
 			string filtro = "";
 			string operador = "";
-			textBox_buscar1.Text = textBox_buscar1.Text.Replace( "'", "''" ).Trim();
-			textBox_buscar2.Text = textBox_buscar2.Text.Replace( "'", "''" ).Trim();
-			textBox_buscar3.Text = textBox_buscar3.Text.Replace( "'", "''" ).Trim();
-			if( !textBox_buscar1.Text.Equals("") )
+			string buscar1 = textBox_buscar1.Text.Replace( "'", "''" ).Trim();
+			string buscar2 = textBox_buscar2.Text.Replace( "'", "''" ).Trim();
+			string buscar3 = textBox_buscar3.Text.Replace( "'", "''" ).Trim();
+			if( !buscar1.Equals("") )
 			{	// Se hace un switch de los valores del operador
-				if( comboBox_operador1.Text.Equals("Contiene") ) operador = " like '%" + textBox_buscar1.Text + "%' "; 
-				else if( comboBox_operador1.Text.Equals("Igual a") ) operador = " = '" + textBox_buscar1.Text + "' ";   
-				else if( comboBox_operador1.Text.Equals("Mayor que") ) operador = " > '" + textBox_buscar1.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador1.Text.Equals("Mayor o igual que") ) operador = " >= '" + textBox_buscar1.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador1.Text.Equals("Menor que") ) operador = " < '" + textBox_buscar1.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador1.Text.Equals("Menor o igual que") ) operador = " <= '" + textBox_buscar1.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador1.Text.Equals("Distinto de") ) operador = " <> '" + textBox_buscar1.Text.Replace( "," ,"." ) + "'" ;   
+				if( comboBox_operador1.Text.Equals("Contiene") ) operador = " like '%" + buscar1 + "%' "; 
+				else if( comboBox_operador1.Text.Equals("Igual a") ) operador = " = '" + buscar1 + "' ";   
+				else if( comboBox_operador1.Text.Equals("Mayor que") ) operador = " > '" + buscar1.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador1.Text.Equals("Mayor o igual que") ) operador = " >= '" + buscar1.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador1.Text.Equals("Menor que") ) operador = " < '" + buscar1.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador1.Text.Equals("Menor o igual que") ) operador = " <= '" + buscar1.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador1.Text.Equals("Distinto de") ) operador = " <> '" + buscar1.Replace( "," ,"." ) + "'" ;   
 				filtro += " and [" + comboBox_buscar1.Text + "]" + operador ;
 			}
-			if( !textBox_buscar2.Text.Equals("") ){
-				if( comboBox_operador2.Text.Equals("Contiene") ) operador = " like '%" + textBox_buscar2.Text + "%' "; 
-				else if( comboBox_operador2.Text.Equals("Igual a") ) operador = " = '" + textBox_buscar2.Text + "' ";   
-				else if( comboBox_operador2.Text.Equals("Mayor que") ) operador = " > '" + textBox_buscar2.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador2.Text.Equals("Mayor o igual que") ) operador = " >= '" + textBox_buscar2.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador2.Text.Equals("Menor que") ) operador = " < '" + textBox_buscar2.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador2.Text.Equals("Menor o igual que") ) operador = " <= '" + textBox_buscar2.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador2.Text.Equals("Distinto de") ) operador = " <> '" + textBox_buscar2.Text.Replace( "," ,"." ) + "'" ;  
+			if( !buscar2.Equals("") ){
+				if( comboBox_operador2.Text.Equals("Contiene") ) operador = " like '%" + buscar2 + "%' "; 
+				else if( comboBox_operador2.Text.Equals("Igual a") ) operador = " = '" + buscar2 + "' ";   
+				else if( comboBox_operador2.Text.Equals("Mayor que") ) operador = " > '" + buscar2.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador2.Text.Equals("Mayor o igual que") ) operador = " >= '" + buscar2.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador2.Text.Equals("Menor que") ) operador = " < '" + buscar2.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador2.Text.Equals("Menor o igual que") ) operador = " <= '" + buscar2.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador2.Text.Equals("Distinto de") ) operador = " <> '" + buscar2.Replace( "," ,"." ) + "'" ;  
 				filtro += " and [" + comboBox_buscar2.Text + "]" + operador ;
-			}if( !textBox_buscar3.Text.Equals("") ){
-				if( comboBox_operador3.Text.Equals("Contiene") ) operador = " like '%" + textBox_buscar3.Text + "%' "; 
-				else if( comboBox_operador3.Text.Equals("Igual a") ) operador = " = '" + textBox_buscar3.Text + "' ";   
-				else if( comboBox_operador3.Text.Equals("Mayor que") ) operador = " > '" + textBox_buscar3.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador3.Text.Equals("Mayor o igual que") ) operador = " >= '" + textBox_buscar3.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador3.Text.Equals("Menor que") ) operador = " < '" + textBox_buscar3.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador3.Text.Equals("Menor o igual que") ) operador = " <= '" + textBox_buscar3.Text.Replace( "," ,"." ) + "'" ;   
-				else if( comboBox_operador3.Text.Equals("Distinto de") ) operador = " <> '" + textBox_buscar3.Text.Replace( "," ,"." ) + "'" ;   
+			}if( !buscar3.Equals("") ){
+				if( comboBox_operador3.Text.Equals("Contiene") ) operador = " like '%" + buscar3 + "%' "; 
+				else if( comboBox_operador3.Text.Equals("Igual a") ) operador = " = '" + buscar3 + "' ";   
+				else if( comboBox_operador3.Text.Equals("Mayor que") ) operador = " > '" + buscar3.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador3.Text.Equals("Mayor o igual que") ) operador = " >= '" + buscar3.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador3.Text.Equals("Menor que") ) operador = " < '" + buscar3.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador3.Text.Equals("Menor o igual que") ) operador = " <= '" + buscar3.Replace( "," ,"." ) + "'" ;   
+				else if( comboBox_operador3.Text.Equals("Distinto de") ) operador = " <> '" + buscar3.Replace( "," ,"." ) + "'" ;   
 				filtro += " and [" + comboBox_buscar3.Text + "]" + operador ;
 			}if(checkBox_habilitarFechas.Checked){				
-				filtro += " and convert(datetime, [" + comboBox_fechas.Text + "],105) between '" + this.dateTimePicker_desde.Value.ToShortDateString() + "' and '" + this.dateTimePicker_hasta.Value.ToShortDateString() + " 23:59:59'";
+				filtro += " and convert(datetime, [" + comboBox_fechas.Text + "],105) between '" + this.dateTimePicker_desde.Value.ToString("dd-MM-yyyy") + "' and '" + this.dateTimePicker_hasta.Value.ToString("dd-MM-yyyy") + " 23:59:59'";
 			}
 			
 			return filtro;

@@ -34,7 +34,8 @@ namespace Control_de_Gas
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                new G_Buscador4(this.Name, this, S_BusquedaEnum.Tipo.Establecimiento, true, null, false).ShowDialog(this);
+                using (G_Buscador4 buscador = new G_Buscador4(this.Name, this, S_BusquedaEnum.Tipo.Establecimiento, true, null, false))
+                    buscador.ShowDialog(this);
                 return;
             }
             catch { }
@@ -113,8 +114,8 @@ namespace Control_de_Gas
                 BD_Establecimiento bde = new BD_Establecimiento();
                 DataTable dt_es = bde.getEstablecimientos(es.Cod_Establecimiento, "Código Establecimiento", null);
 
-                // When no site matches, Rows[0] throws and the empty catch leaves the labels as
-                // cleared.
+                // When no site matches, Rows[0] throws and the catch tells the user; the labels
+                // stay cleared.
                 this.label_codRed.Text = "Código Red de Gas: " + dt_es.Rows[0]["Código de Red de Gas"].ToString();
                 this.label_codRBD.Text = "Código RBD: " + dt_es.Rows[0]["Código RBD"].ToString();
                 this.label_nombre.Text = "Nombre Establecimiento: " + dt_es.Rows[0]["Nombre del Establecimiento"].ToString();
@@ -154,7 +155,8 @@ namespace Control_de_Gas
                 sc.FillAllCells(this.dataGridView_servicios, true);
                 return;
             }
-            catch { }
+            catch (S_GasExcepcion) { }
+            catch { new S_GasExcepcion("E", "No se puede obtener el establecimiento " + this.textBox_codEstablecimiento.Text); }
             finally
             {
                 this.Cursor = Cursors.Default;

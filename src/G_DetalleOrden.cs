@@ -102,9 +102,8 @@ namespace Control_de_Gas
                 this.Cursor = Cursors.WaitCursor;
 
                 // The search dialog is modal and gets this form as a parameter.
-                G_Buscador4 form = new G_Buscador4(this.Name, this, S_BusquedaEnum.Tipo.OrdenCompra, true, null, false);
-
-                form.ShowDialog(this);
+                using (G_Buscador4 form = new G_Buscador4(this.Name, this, S_BusquedaEnum.Tipo.OrdenCompra, true, null, false))
+                    form.ShowDialog(this);
             }
             catch
             {
@@ -132,15 +131,16 @@ namespace Control_de_Gas
             {
                 // Cambiamos la forma del Cursor
                 this.Cursor = Cursors.WaitCursor;
+                // The details of the order shown before are cleared first.
+                limpiar();
 
                 Obj_Orden_Compra obj_Orden = new Obj_Orden_Compra();
                 obj_Orden.Cod_Orden = (textBox_codOrden.Text);
 
                 // Buscamos la orden en la DB
                 BD_Orden bd_Orden = new BD_Orden();
-                // If no order matches, Rows[0] throws and the empty catch hides it, with no
-                // message. Labels set before the throw keep their new text and the rest keep their
-                // old text.
+                // If no order matches, Rows[0] throws and the catch tells the user. Labels set
+                // before the throw keep their new text and the rest stay cleared.
                 DataTable orden = bd_Orden.getOrdenes(obj_Orden.Cod_Orden, "Código de Orden" ,null);
                 
                 this.label_codRed.Text = "Código Red: " + orden.Rows[0]["Código Red de Gas"].ToString();
@@ -171,8 +171,12 @@ namespace Control_de_Gas
                     this.label_anulada.Font = new Font(label_anulada.Font, FontStyle.Regular);
                 }
             }
+            catch (S_GasExcepcion)
+            {
+            }
             catch
             {
+                new S_GasExcepcion("E", "No se puede obtener la orden de compra " + textBox_codOrden.Text);
             }
             finally
             {

@@ -87,7 +87,7 @@ namespace Control_de_Gas
 
                 BD_RedGas bd_redgas = new BD_RedGas();
 
-                // Rows[0] throws when no network matches the code. The catch swallows it, and
+                // Rows[0] throws when no network matches the code. The catch tells the user, and
                 // fields written before the failure keep their new text.
                 System.Data.DataTable dt = bd_redgas.getRedesGas(redGas.CodRed, "Código Red de Gas", null);
 
@@ -141,7 +141,9 @@ namespace Control_de_Gas
 
                 new S_Convertir().FillAllCells(this.dataGridView_establecimientos, true);
                 }
-                catch { } finally { this.Cursor = Cursors.Default; }
+                catch (S_GasExcepcion) { }
+                catch { new S_GasExcepcion("E", "No se puede obtener la red de gas " + this.textBox_codRed.Text); }
+                finally { this.Cursor = Cursors.Default; }
         }
 
         private void dataGridView_establecimientos_Click(object sender, EventArgs e)
@@ -152,7 +154,8 @@ namespace Control_de_Gas
 
                 Obj_Establecimiento establecimiento = new Obj_Establecimiento();
                 // Cells[0] must hold the establishment code, so the code column has to stay first.
-                // With no selected cell this throws, and the services grid keeps its old rows.
+                // With no selected cell this throws, after the services grid has been emptied.
+                this.dataGridView_servicios.DataSource = null;
                 establecimiento.Cod_Establecimiento = dataGridView_establecimientos.SelectedCells[0].OwningRow.Cells[0].Value.ToString();
 
                 this.dataGridView_servicios.DataSource = new BD_Racion().getRaciones(establecimiento.Cod_Establecimiento, "Código Establecimiento", null);

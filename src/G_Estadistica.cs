@@ -29,7 +29,8 @@ namespace Control_de_Gas
 
 		private void linkLabel_consumosRG_LinkClicked(object sender, System.Windows.Forms.LinkLabelLinkClickedEventArgs e)
 		{
-			new G_Buscador4(this.Name, this, S_BusquedaEnum.Tipo.Estadisticas, false, null, false).ShowDialog(this);
+			using (G_Buscador4 buscador = new G_Buscador4(this.Name, this, S_BusquedaEnum.Tipo.Estadisticas, false, null, false))
+				buscador.ShowDialog(this);
 		}
 
 		private void button_cerrar_Click(object sender, System.EventArgs e)

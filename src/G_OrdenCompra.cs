@@ -102,7 +102,8 @@ namespace Control_de_Gas
 				
 				new Util.S_Convertir().FillAllCells(dataGridView_redGas,true);
 			}
-			catch{}
+			catch(S_GasExcepcion){}
+			catch{ new S_GasExcepcion("E", "No se pueden buscar las redes de gas"); }
 			finally{Cursor = Cursors.Default;}
 		}
 		void dataGridView_redGas_Click(object sender, EventArgs e)
@@ -194,7 +195,8 @@ namespace Control_de_Gas
 					}
 				}
 			}
-			catch{}
+			catch(S_GasExcepcion){}
+			catch{ new S_GasExcepcion("E", "No se pueden obtener los cilindros de la red de gas"); }
 			finally{Cursor = Cursors.Default;}
 		}
 		void comboBox_cilindro_SelectedIndexChanged(object sender, EventArgs e)
@@ -236,7 +238,6 @@ namespace Control_de_Gas
 				double duracion = 0;
 				try{duracion = double.Parse(textBox_duracion.Text);}catch{}
 				// "0" marks that the date range has not yet been turned into days.
-				// button_imprimir_Click checks for this value.
 				textBox_duracion.Text = "0";
 				Obj_Red_Gas r = new Obj_Red_Gas();
 				r.CodRed = dataGridView_redGas.SelectedCells[0].OwningRow.Cells[0].Value.ToString();
@@ -281,7 +282,8 @@ namespace Control_de_Gas
 				oc.checkFechas();
 				textBox_duracion.Text = new BD_Orden().getDuracionPorFechas(oc.Fecha_Desde, oc.Fecha_Hasta, r.CodRed);
 			}
-			catch{}
+			// Dates that fail the check leave the days uncomputed, so the order can't be saved with them.
+			catch{ textBox_duracion.Text = "0"; }
 			finally{Cursor = Cursors.Default;}
 		}
 		void button_imprimir_Click(object sender, EventArgs e)
@@ -295,9 +297,9 @@ namespace Control_de_Gas
 				r.CodRed = dataGridView_redGas.SelectedCells[0].OwningRow.Cells[0].Value.ToString();
 				a.Descripcion = comboBox_aparato.Text;
 				c.Descripcion = comboBox_cilindro.Text;
-				// In the advanced view, a duration of "0" means CloseUp has not run since the
-				// dates were shown, so the days are computed now before Duracion is read.
-				if(linkLabel_opcionesAvanzadas.Text.Equals("Ocultar <<") && textBox_duracion.Text.Equals("0"))
+				// In the advanced view the days are computed again from the dates shown now, before
+				// Duracion is read: either date may have changed since CloseUp last ran.
+				if(linkLabel_opcionesAvanzadas.Text.Equals("Ocultar <<"))
 				{
 					// This replaces the field oc with one that already carries the dates. The
 					// values assigned below land on that object.

@@ -86,12 +86,13 @@ namespace Control_de_Gas {
             this.InitializeComponent();
             // This routes closing by the window frame through the same path as the Salir item.
             this.FormClosing += new FormClosingEventHandler(this.G_Principal_FormClosing);
+            // The logo is centred again whenever the window is resized or maximized.
+            this.SizeChanged += new EventHandler(this.Principal_SizeChanged);
             // The menus start in the state for the current access level. With no matching role,
             // only Archivo and Ayuda show.
             this.setAcceso();
             // Places the logo for the starting size. The method reads neither argument, so
-            // placeholder objects are passed. InitializeComponent attaches Principal_SizeChanged
-            // to no event.
+            // placeholder objects are passed.
             this.Principal_SizeChanged(new object(), new EventArgs());
         }
 
@@ -540,7 +541,8 @@ namespace Control_de_Gas {
             try {
                 // Unlike the other handlers, this form opens modal. Any exception, whatever its
                 // cause, produces the same message about the installation type.
-                new G_Actualizacion().ShowDialog(this);
+                using (G_Actualizacion actualizacion = new G_Actualizacion())
+                    actualizacion.ShowDialog(this);
             } catch {
                 MessageBox.Show("Error, no se puede buscar actualizaciones para este tipo de instalación");
             }
@@ -720,6 +722,8 @@ namespace Control_de_Gas {
                 this.toolStripSeparator13.Visible = true;
                 this.cilindrosYDepositosToolStripMenuItem.Visible = true;
                 this.bañosMaríaToolStripMenuItem.Visible = true;
+                // The Jefe branch hides it; a later Administrador login shows it again.
+                this.toolStripSeparator14.Visible = true;
                 this.tablasDeConsumoToolStripMenuItem.Visible = true;
                 this.proveedorToolStripMenuItem.Visible = true;
                 this.Text = "Sistema de Control de Gas - " + S_NivelAcceso.Nombre_Usuario;

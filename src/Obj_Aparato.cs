@@ -82,7 +82,7 @@ namespace Control_de_Gas
 
 
                 //valida el consumo diario
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "El consumo diario no puede estar vacío");
                 }

@@ -52,7 +52,7 @@ namespace Control_de_Gas
             set
             {
                 //valida la fecha de inicio del calendario
-                if (value == null | value.Equals("  -  -"))
+                if (value == null || value.Equals("  -  -"))
                 {
                     throw new S_GasExcepcion("E", "La fecha de inicio no debe estar vacía");
                 }
@@ -79,7 +79,7 @@ namespace Control_de_Gas
             set
             {
                 //valida la fecha de término del calendario
-                if (value == null | value.Equals("  -  -"))
+                if (value == null || value.Equals("  -  -"))
                 {
                     throw new S_GasExcepcion("E", "La fecha de término no debe estar vacía");
                 }
@@ -146,7 +146,7 @@ namespace Control_de_Gas
             set
             {
                 //valida las fechas inhabiles del calendario
-                if (value == null | value.Equals("  -  -"))
+                if (value == null || value.Equals("  -  -"))
                 {
                     throw new S_GasExcepcion("E", "La fecha inhábil no debe estar vacía");
                 }
@@ -173,7 +173,7 @@ namespace Control_de_Gas
             set
             {
                 //valida la fecha desde del calendario
-                if (value == null | value.Equals("  -  -"))
+                if (value == null || value.Equals("  -  -"))
                 {
                     throw new S_GasExcepcion("E", "La fecha desde no debe estar vacía");
                 }
@@ -199,7 +199,7 @@ namespace Control_de_Gas
             set
             {
                 //valida la fecha hasta del calendario
-                if (value == null | value.Equals("  -  -"))
+                if (value == null || value.Equals("  -  -"))
                 {
                     throw new S_GasExcepcion("E", "La fecha hasta no debe estar vacía");
                 }

@@ -13,7 +13,7 @@ namespace Control_de_Gas
             get { return nombre_usuario; }
             set
             {
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "El nombre de usuario no debe estar vacío");
                 }
@@ -33,7 +33,7 @@ namespace Control_de_Gas
             get { return contrasena; }
             set
             {
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "La contraseña no debe estar vacía");
                 }
@@ -53,7 +53,7 @@ namespace Control_de_Gas
             get { return server; }
             set
             {
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "El nombre o dirección IP del servidor no debe estar vacío");
                 }

@@ -55,7 +55,7 @@ namespace Control_de_Gas
             set
             {
                 // "  -  -" counts as an empty date.
-                if (value == null | value.Equals("  -  -"))
+                if (value == null || value.Equals("  -  -"))
                 {
                     throw new S_GasExcepcion("E", "La fecha desde no debe estar vacía");
                 }
@@ -78,7 +78,7 @@ namespace Control_de_Gas
             get { return fecha_hasta; }
             set
             {
-                if (value == null | value.Equals("  -  -"))
+                if (value == null || value.Equals("  -  -"))
                 {
                     throw new S_GasExcepcion("E", "La fecha hasta no debe estar vacía");
                 }
@@ -99,7 +99,7 @@ namespace Control_de_Gas
             get { return fecha_emision; }
             set
             {
-                if (value == null | value.Equals("  -  -"))
+                if (value == null || value.Equals("  -  -"))
                 {
                     throw new S_GasExcepcion("E", "La fecha de emisión no debe estar vacía");
                 }
@@ -194,7 +194,7 @@ namespace Control_de_Gas
             {
                 // '.' becomes ',' so that either separator parses under the comma-decimal culture.
                 value = value.Replace(".", ",");
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "La duración del cilindro no puede estar vacía");
                 }
@@ -203,7 +203,7 @@ namespace Control_de_Gas
                 {
                     throw new S_GasExcepcion("E", "La duración del cilindro no puede tener más de 3 enteros");
                 }
-                if (value.Contains(",") && value.Substring(value.IndexOf(",") + 1, value.Length - value.IndexOf(",") - 1).Length > 6)
+                if (value.Contains(",") && value.Substring(value.IndexOf(",") + 1, value.Length - value.IndexOf(",") - 1).Length > 3)
                 {
                     throw new S_GasExcepcion("E", "La duración del cilindro no puede tener más de 3 decimales");
                 }
@@ -246,9 +246,9 @@ namespace Control_de_Gas
                     throw new S_GasExcepcion("E", "La fecha hasta no puede ser menor que la fecha desde");
                 }
             }
-            catch
+            catch (FormatException)
             {
-
+                throw new S_GasExcepcion("E", "Las fechas deben tener el formato dd-mm-aaaa");
             }
         }
     }

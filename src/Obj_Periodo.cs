@@ -15,7 +15,7 @@ namespace Control_de_Gas
         {
             get { return anio.ToString(); }
             set {
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "El año no debe estar vacío");
                 }
@@ -41,7 +41,7 @@ namespace Control_de_Gas
         {
             get { return mes.ToString(); }
             set {
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "El mes no debe estar vacío");
                 }else if (value.Length>2)

@@ -152,7 +152,7 @@ namespace Control_de_Gas
             get { return fecha_comienzo; }
             set
             {
-                if (value == null | value.Equals("  -  -"))
+                if (value == null || value.Equals("  -  -"))
                 {
                     throw new S_GasExcepcion("E", "La fecha de comienzo del servicio no debe estar vacía");
                 }

@@ -69,7 +69,7 @@ namespace Control_de_Gas
                 // Under es-CL, '.' is not the decimal separator, so it is turned into ',' before
                 // double.Parse.
                 value = value.Replace(".", ",");
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "El factor de desayunos no puede estar vacío");
                 }
@@ -84,7 +84,7 @@ namespace Control_de_Gas
                 {
                     throw new S_GasExcepcion("E", "El factor de desayunos no puede tener más de 5 decimales");
                 }
-                if (!value.Contains(",") && value.Length > 6)
+                if (!value.Contains(",") && value.Length > 1)
                 {
                     throw new S_GasExcepcion("E", "El factor de desayunos es muy largo\nFormato: 0,00000");
                 }
@@ -108,7 +108,7 @@ namespace Control_de_Gas
             {
                 // Same rules as Desayuno: one integer digit and up to five decimals.
                 value = value.Replace(".", ",");
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "El factor de almuerzos no puede estar vacío");
                 }
@@ -120,7 +120,7 @@ namespace Control_de_Gas
                 {
                     throw new S_GasExcepcion("E", "El factor de almuerzos no puede tener más de 5 decimales");
                 }
-                if (!value.Contains(",") && value.Length > 6)
+                if (!value.Contains(",") && value.Length > 1)
                 {
                     throw new S_GasExcepcion("E", "El factor de almuerzos es muy largo\nFormato: 0,00000");
                 }
@@ -142,7 +142,7 @@ namespace Control_de_Gas
             {
                 // Same rules as Desayuno: one integer digit and up to five decimals.
                 value = value.Replace(".", ",");
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "El factor de onces no puede estar vacío");
                 }
@@ -154,7 +154,7 @@ namespace Control_de_Gas
                 {
                     throw new S_GasExcepcion("E", "El factor de onces no puede tener más de 5 decimales");
                 }
-                if (!value.Contains(",") && value.Length > 6)
+                if (!value.Contains(",") && value.Length > 1)
                 {
                     throw new S_GasExcepcion("E", "El factor de onces es muy largo\nFormato: 0,00000");
                 }
@@ -176,7 +176,7 @@ namespace Control_de_Gas
             {
                 // Same rules as Desayuno: one integer digit and up to five decimals.
                 value = value.Replace(".", ",");
-                if (value == null | value.Equals(""))
+                if (value == null || value.Equals(""))
                 {
                     throw new S_GasExcepcion("E", "El factor de cenas no puede estar vacío");
                 }
@@ -188,7 +188,7 @@ namespace Control_de_Gas
                 {
                     throw new S_GasExcepcion("E", "El factor de cenass no puede tener más de 5 decimales");
                 }
-                if (!value.Contains(",") && value.Length > 6)
+                if (!value.Contains(",") && value.Length > 1)
                 {
                     throw new S_GasExcepcion("E", "El factor de cenas es muy largo\nFormato: 0,00000");
                 }

@@ -68,6 +68,10 @@ namespace Control_de_Gas
                     printDoc.Print();
                 }
             }
+            catch (S_GasExcepcion)
+            {
+                // Its own message (a PDF printer) has been shown.
+            }
             catch
             {
                 MessageBox.Show("Ocurrió un problema con la impresora seleccionada" +
@@ -116,6 +120,7 @@ namespace Control_de_Gas
                 ". Queda expresamente PROHIBIDO su uso para otros fines.";
             format.Alignment = StringAlignment.Near;
             g.DrawString(texto, fuente, colorLetra, recText, format);            
+            format.Dispose();
 
             PosicionY += altoLetra*8;
 

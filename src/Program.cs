@@ -50,8 +50,9 @@ namespace Control_de_Gas
                 // Give spinners time to initialize
                 Thread.Sleep(1000);
 
-                // Delay until we've been running for at least kMinAmountOfSplashTime_ms
-                while (splash.GetUpMilliseconds() < kMinAmountOfSplashTime_ms)
+                // Delay until we've been running for at least kMinAmountOfSplashTime_ms (on a slow
+                // start the splash thread may not have created the form yet)
+                while (splash == null || splash.GetUpMilliseconds() < kMinAmountOfSplashTime_ms)
                 {
                     Thread.Sleep(50);
                 }

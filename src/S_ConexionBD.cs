@@ -63,9 +63,11 @@ namespace Control_de_Gas
                         {
                             //Instanciar la interfaz para cambiar la contraseña del login y enviar el string
                             G_CambiaPassword cpassword = new G_CambiaPassword(StringConexion);
-                            // ConexionSQL is not reset after the dialog, so this call still
-                            // returns the object built with the string from before it.
                             cpassword.ShowDialog();
+                            // The connection built with the expired password is dropped whether or
+                            // not it was changed: this call returns null and the user connects again.
+                            ConexionSQL = null;
+                            StringConexion = null;
                         }
                         else
                         {

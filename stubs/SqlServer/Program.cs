@@ -2,7 +2,8 @@
 // It lets the program's System.Data.SqlClient (Mono) talk to MariaDB:
 //  - SQL Browser on UDP 1434: answers for instance SQLEXPRESS with its TCP port;
 //  - TDS 7.4 on 127.0.0.1:1433 (TDS_PORT): PRELOGIN (no encryption), LOGIN7 (incl. the new password of
-//    SqlConnection.ChangePassword), SQL batches, RPC sp_executesql with typed parameters, attention;
+//    SqlConnection.ChangePassword), SQL batches, RPC sp_executesql with typed parameters, attention,
+//    transaction manager requests (SqlConnection.BeginTransaction, Commit, Rollback);
 //  - each TDS session opens ONE MariaDB connection (MARIADB_HOST/MARIADB_PORT, default 127.0.0.1:3306) as the
 //    same user with the same password, so MariaDB checks logins; it holds no data and answers nothing itself;
 //  - translates the T-SQL the program sends (Tsql.cs) and maps MariaDB errors and types to SQL Server ones.
@@ -298,6 +299,7 @@ class Session
                 }
                 else if (type == 0x03) Rpc(t, data);
                 else if (type == 0x06) t.Done(0xFD, 0x20, 0, 0);
+                else if (type == 0x0E) Transaction(t, data);
                 else throw new NotSupportedException($"TDS message type {type}");
             }
             catch (Exception e) when (!(e is IOException || e is SocketException))
@@ -310,6 +312,22 @@ class Session
             Send(t);
             if (my.State != System.Data.ConnectionState.Open) return;
         }
+    }
+
+    // Begin (5), commit (7) or rollback (8) of a local transaction, on the session's MariaDB connection;
+    // the ENVCHANGE answers carry the transaction descriptor SqlClient sends back in later headers.
+    void Transaction(Tds t, byte[] d)
+    {
+        int kind = BitConverter.ToUInt16(d, BitConverter.ToInt32(d, 0));
+        string sql = kind == 5 ? "START TRANSACTION" : kind == 7 ? "COMMIT" : kind == 8 ? "ROLLBACK" : null;
+        if (sql == null) throw new NotSupportedException($"transaction request {kind}");
+        Log(sql);
+        using (var cmd = new MySqlCommand(sql, my)) cmd.ExecuteNonQuery();
+        byte[] descriptor = BitConverter.GetBytes((long)id);
+        t.U8(0xE3); t.U16(1 + 1 + 8 + 1); t.U8(kind == 5 ? 8 : kind == 7 ? 9 : 10);
+        if (kind == 5) { t.U8(8); t.Raw(descriptor); t.U8(0); }
+        else { t.U8(0); t.U8(8); t.Raw(descriptor); }
+        t.Done(0xFD, 0, 0, 0);
     }
 
     void Rpc(Tds t, byte[] d)
