@@ -315,6 +315,9 @@ namespace Control_de_Gas.Tests
             a.Descripcion = "HORNO " + a.Cod_Aparato;
             new BD_Aparato().setAparato(a, d.Cil);
             Configurar(d.R, new[] { d.Cil.Descripcion }, new[] { a.Descripcion, "3" });
+            // An add that fails leaves the configuration as it was.
+            Exception e = Assert.Throws<TargetInvocationException>(() => Configurar(d.R, new[] { d.Cil.Descripcion }, new[] { "NO EXISTE " + a.Cod_Aparato, "1" }));
+            Assert.IsType<S_Excepcion>(e.InnerException);
 
             Assert.Equal(d.Cil.Descripcion, Una(new BD_RedGas().getCapacidades(d.R.CodRed, "Código Red de Gas", null))["Cilindro o Estanque"]);
             DataRow f = Una(new BD_RedGas().getCantidadAparatos(d.R.CodRed, "Código Red de Gas", null));

@@ -86,6 +86,18 @@ namespace Control_de_Gas.Tests
         }
 
         [Fact]
+        public void UnaClaveCaducadaSinCambiarNoConecta()
+        {
+            Obj_Usuario u = NuevoUsuario("Primera.1", true);
+            new BD_Usuario().setUsuario(u, Ninguno(), "Insertar");
+            // The user closes the window of the new password without changing it.
+            Dialogos.Otra = f => { f.Close(); return true; };
+            Ayuda.Conectar(u.Nombre_usuario, "Primera.1");
+            Assert.Null(S_NivelAcceso.Nombre_Usuario);
+            Assert.Null(S_ConexionBD.getConexion());
+        }
+
+        [Fact]
         public void SetUsuarioRechazaNombreRepetidoClaveSimpleYSupervisorConUsuario()
         {
             Obj_Supervisor s = NuevoSupervisor();

@@ -432,6 +432,26 @@ namespace Control_de_Gas.Tests
             Application.DoEvents();
             Assert.Equal(fin, C<DateTimePicker>(f, "dateTimePicker_desde").Value.Date);
             Assert.Equal(fin.AddDays(duracion), C<DateTimePicker>(f, "dateTimePicker_hasta").Value.Date);
+
+            // Closing the calendar of "hasta" computes the days; a range that ends before it starts is refused.
+            DateTimePicker desde = C<DateTimePicker>(f, "dateTimePicker_desde"), hasta = C<DateTimePicker>(f, "dateTimePicker_hasta");
+            Action cerrar = () => typeof(DateTimePicker).GetMethod("OnCloseUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(hasta, new object[] { EventArgs.Empty });
+            hasta.Value = fin.AddDays(10);
+            cerrar();
+            Assert.Equal("11", C<TextBox>(f, "textBox_duracion").Text);
+            hasta.Value = fin.AddDays(-2);
+            cerrar();
+            Assert.Equal("La fecha hasta no puede ser menor que la fecha desde", Dialogos.Textos.Last());
+            Assert.Equal("0", C<TextBox>(f, "textBox_duracion").Text);
+
+            // Dates changed after the days were computed: the order is saved with the days of its dates.
+            hasta.Value = fin.AddDays(10);
+            cerrar();
+            desde.Value = fin.AddDays(5);
+            C<RichTextBox>(f, "richTextBox_observacion").Text = "Fuga reparada";
+            ResponderDialogos(null);
+            Clic(f, "button_imprimir");
+            Assert.Equal(1, Contar("select count(*) from orden_compra where cod_red = @p0 and tipo_orden = 'MANUAL' and duracion = 6 and fecha_desde = @p1", red, fin.AddDays(5)));
         }
 
         // ---- G_Principal: a supervisor prints the automatic orders of its networks ----
