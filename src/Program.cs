@@ -52,7 +52,7 @@ namespace Control_de_Gas
 
                 // Delay until we've been running for at least kMinAmountOfSplashTime_ms (on a slow
                 // start the splash thread may not have created the form yet)
-                while (splash == null || splash.GetUpMilliseconds() < kMinAmountOfSplashTime_ms)
+                while (splashThread.IsAlive && (splash == null || splash.GetUpMilliseconds() < kMinAmountOfSplashTime_ms))
                 {
                     Thread.Sleep(50);
                 }
