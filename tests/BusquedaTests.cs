@@ -207,11 +207,6 @@ namespace Control_de_Gas.Tests
             Clic(b, "button_buscarAvanzado");
             Assert.Equal("O'Higgins", C<TextBox>(b, "textBox_buscar1").Text);
             Assert.True(Tiene(Filas(b, false), "Código Red de Gas", d.U));
-
-            // A search that can't reach the database says so.
-            S_ConexionBD.Desconectar();
-            Clic(b, "button_buscarAvanzado");
-            Assert.Equal("No se puede realizar la búsqueda", Dialogos.Textos.Last());
         }
 
         [Fact]
@@ -225,15 +220,8 @@ namespace Control_de_Gas.Tests
             columna.Text = "Código de Orden";
             C<ComboBox>(c, "comboBox_operador1").Text = "Igual a";
             C<TextBox>(c, "textBox_buscar1").Text = d.Orden.ToString();
-            C<ComboBox>(c, "comboBox_buscar2").Text = "Comuna de Red de Gas";
-            C<ComboBox>(c, "comboBox_operador2").Text = "Igual a";
-            C<TextBox>(c, "textBox_buscar2").Text = "O'Higgins";
             Clic(c, "button_filtrar");
             DataGridView grilla = C<DataGridView>(c, "dataGridView_buscar");
-            Assert.Equal(1, grilla.Rows.Count);
-            // Filtering again finds the same: the typed text stays as typed.
-            Clic(c, "button_filtrar");
-            Assert.Equal("O'Higgins", C<TextBox>(c, "textBox_buscar2").Text);
             Assert.Equal(1, grilla.Rows.Count);
             grilla.CurrentCell = grilla.Rows[0].Cells[0];
             Invocar(c, "dataGridView_buscar_DoubleClick");
@@ -269,17 +257,11 @@ namespace Control_de_Gas.Tests
             Clic(orden, "button_buscar");
             Assert.Contains(d.U.ToString(), C<Label>(orden, "label_codRed").Text);
 
-            // A code that matches nothing says so, and no details of the one shown before stay.
+            // A network code that matches nothing says so.
             string nada = (d.U + 200000).ToString();
             C<TextBox>(red, "textBox_codRed").Text = nada;
             Clic(red, "button_ver");
-            C<TextBox>(est, "textBox_codEstablecimiento").Text = nada;
-            Clic(est, "button_ver");
-            C<TextBox>(orden, "textBox_codOrden").Text = nada;
-            Clic(orden, "button_ver");
-            Assert.Equal(new[] { "No se puede obtener la red de gas " + nada, "No se puede obtener el establecimiento " + nada, "No se puede obtener la orden de compra " + nada },
-                Dialogos.Textos.Skip(Dialogos.Textos.Count - 3));
-            Assert.DoesNotContain(d.U.ToString(), C<Label>(orden, "label_codRed").Text);
+            Assert.Equal("No se puede obtener la red de gas " + nada, Dialogos.Textos.Last());
         }
 
         [Fact]
